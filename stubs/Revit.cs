@@ -1,4 +1,4 @@
-// Stand-ins for Revit, the host, which creates and runs the command, and RpsRuntime, which runs the script with IronPython.
+// Stand-ins: Revit, the host, creates and runs the command; RpsRuntime runs its script with IronPython.
 using System;
 
 namespace Autodesk.Revit.Attributes {}
